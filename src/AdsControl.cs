@@ -35,7 +35,7 @@ public class AdsControl : MonoBehaviour
         reklamObjesi.Show();
     }
 
-    //Seçilen reklam birimini oluþturuyoruz.
+    //Seçilen reklam birimini oluşturuyoruz.
     public void YeniReklamAl(System.Object sender, EventArgs args)
     {
         if (reklamObjesi != null)
